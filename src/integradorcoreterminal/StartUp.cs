@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -44,7 +45,9 @@ namespace integradorcoreterminal
                       var method = assembly.GetMethod(func);
                       var instance = Activator.CreateInstance(assembly);
                 
-                      var result = Task.Run(() => { return  method.Invoke(instance, new object[2] { input, null }); });
+                      var members = (IDictionary<string, object>)input;
+                      var arguments = method.GetParameters().Select(p => members.ContainsKey(p.Name) ? Convert.ChangeType(members[p.Name], p.ParameterType) : p.HasDefaultValue ? p.DefaultValue : null).ToArray();
+                      var result = Task.Run(() => { return  method.Invoke(instance, arguments); });
 
                       var data = await result;     
 

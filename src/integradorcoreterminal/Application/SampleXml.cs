@@ -14,7 +14,7 @@ namespace integradorcoreterminal.Application
 		    try {
 			    var separator = "";
 			    var parts = new string[] { DefaultValueSource.bci() };
-			    return getSampleXmlContent(string.Join(separator, parts).FromJson<List<Component>>().Where(v0 => v0.Id.Equals(id)).FirstOrDefault(), id);
+			    return getSampleXmlContent(string.Join(separator, parts).FromJson<List<Component>>().Where(v0 => MethodCollector.buc(v0).Any(v1 => v1.Id.Equals(id))).FirstOrDefault(), id);
 		    } catch (System.Exception e) {
 			    // The inner exception's message is added only when there is one.
 			    return e.InnerException == null
