@@ -16,7 +16,7 @@ namespace integradorcoreterminal.Application
         {
             try
             {
-                var ipAddress = IPAddress.Parse("203.0.113.10");
+                var ipAddress = IPAddress.Parse(Environment.GetEnvironmentVariable("MFE_SERVER_IP") ?? "203.0.113.10");
                 var connection = new Connection(ipAddress, false);
                 // Waits 5 s for the service to answer. Any error or timeout is reported as false.
                 var result = connection.SendReceiveObject<bool>("Integradorcore.Mfe/Mfe/IsServiceRunning", "Gallador/Default/CheckServiceMfe", 5000);
@@ -32,7 +32,7 @@ namespace integradorcoreterminal.Application
         {
             try
             {
-                var ipAddress = IPAddress.Parse("203.0.113.10");
+                var ipAddress = IPAddress.Parse(Environment.GetEnvironmentVariable("MFE_SERVER_IP") ?? "203.0.113.10");
                 var connection = new Connection(ipAddress, false);
 
                 var request = new { TaxId = taxId, LinkKey = linkKey, ActivationCode = activationCode }.ToJson();
@@ -53,7 +53,7 @@ namespace integradorcoreterminal.Application
         {
             try
             {
-                var ipAddress = IPAddress.Parse("203.0.113.10");
+                var ipAddress = IPAddress.Parse(Environment.GetEnvironmentVariable("MFE_SERVER_IP") ?? "203.0.113.10");
                 var connection = new Connection(ipAddress, false);
 
 
@@ -76,7 +76,7 @@ namespace integradorcoreterminal.Application
         {
             try
             {
-                var ipAddress = IPAddress.Parse("203.0.113.10");
+                var ipAddress = IPAddress.Parse(Environment.GetEnvironmentVariable("MFE_SERVER_IP") ?? "203.0.113.10");
                 var connection = new Connection(ipAddress, false);
 
                 var request = new { Cuf = cuf, TaxId = taxId, SubComando = subComando, ActivationCode = activationCode }.ToJson();
@@ -95,7 +95,7 @@ namespace integradorcoreterminal.Application
         {
             try
             {
-                var ipAddress = IPAddress.Parse("203.0.113.10");
+                var ipAddress = IPAddress.Parse(Environment.GetEnvironmentVariable("MFE_SERVER_IP") ?? "203.0.113.10");
                 var connection = new Connection(ipAddress, false);
                 var result = connection.SendReceiveObject<bool>("Integradorcore.Mfe/Mfe/StartService", "Gallador/Default/StartServiceMfe", 5000);
                 return result;
