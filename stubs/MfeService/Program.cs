@@ -65,7 +65,7 @@ namespace MfeService
                 case "Integradorcore.Mfe/Mfe/SendRequestWithResult/LinkMfe":
                     return new KeyValuePair<string, string>("Gallador/Default/MfeLinkRequest", Execute(json, "13", v => "Assinatura do AC vinculada ao CNPJ " + v["TaxId"]).ToJson());
                 case "Integradorcore.Mfe/Mfe/SendRequestWithResult/ConfigNetworkMfe":
-                    return new KeyValuePair<string, string>("Gallador/Default/MfeConfigNetworkRequest", Execute(json, "12", v => "Rede configurada com " + XElement.Parse(v["DadosConfiguracao"]).Elements().Count() + " valores").ToJson());
+                    return new KeyValuePair<string, string>("Gallador/Default/MfeConfigNetworkRequest", Execute(json, "12", v => "Rede configurada com " + string.Join(", ", XElement.Parse(v["DadosConfiguracao"]).Elements().Select(e => e.Name.LocalName))).ToJson());
                 case "Integradorcore.Mfe/Mfe/SendRequestWithResult/ActiveMfe":
                     return new KeyValuePair<string, string>("Gallador/Default/MfeActiveRequest", Execute(json, "04", v => "MFE ativado para o CNPJ " + v["TaxId"] + " na UF " + v["Cuf"] + ", subcomando " + v["SubComando"]).ToJson());
                 default:

@@ -89,7 +89,7 @@ namespace integradorcoreterminal.Tests
         {
             var answer = Jobs.Run("ConfigNetworkMfe", ("activationCode", "12345678"), ("dadosConfiguracao", "<config><tipoInter>ETHE</tipoInter><tipoLan>DHCP</tipoLan></config>"));
 
-            Assert.Equal("12000|Rede configurada com 2 valores", answer);
+            Assert.Equal("12000|Rede configurada com tipoInter, tipoLan", answer);
         }
 
         [Fact]
