@@ -63,22 +63,22 @@ namespace MfeService
                 case "Integradorcore.Mfe/Mfe/StartService":
                     return new KeyValuePair<string, string>("Gallador/Default/StartServiceMfe", true.ToJson());
                 case "Integradorcore.Mfe/Mfe/SendRequestWithResult/LinkMfe":
-                    return new KeyValuePair<string, string>("Gallador/Default/MfeLinkRequest", Execute(json, "13", v => "Assinatura do AC vinculada ao CNPJ " + v["TaxId"]).ToJson());
+                    return new KeyValuePair<string, string>("Gallador/Default/MfeLinkRequest", Execute(json, "13", new[] { "TaxId", "LinkKey", "ActivationCode" }, v => "Assinatura do AC vinculada ao CNPJ " + v["TaxId"]).ToJson());
                 case "Integradorcore.Mfe/Mfe/SendRequestWithResult/ConfigNetworkMfe":
-                    return new KeyValuePair<string, string>("Gallador/Default/MfeConfigNetworkRequest", Execute(json, "12", v => "Rede configurada com " + string.Join(", ", XElement.Parse(v["DadosConfiguracao"]).Elements().Select(e => e.Name.LocalName))).ToJson());
+                    return new KeyValuePair<string, string>("Gallador/Default/MfeConfigNetworkRequest", Execute(json, "12", new[] { "ActivationCode", "DadosConfiguracao" }, v => "Rede configurada com " + string.Join(", ", XElement.Parse(v["DadosConfiguracao"]).Elements().Select(e => e.Name.LocalName))).ToJson());
                 case "Integradorcore.Mfe/Mfe/SendRequestWithResult/ActiveMfe":
-                    return new KeyValuePair<string, string>("Gallador/Default/MfeActiveRequest", Execute(json, "04", v => "MFE ativado para o CNPJ " + v["TaxId"] + " na UF " + v["Cuf"] + ", subcomando " + v["SubComando"]).ToJson());
+                    return new KeyValuePair<string, string>("Gallador/Default/MfeActiveRequest", Execute(json, "04", new[] { "Cuf", "TaxId", "SubComando", "ActivationCode" }, v => "MFE ativado para o CNPJ " + v["TaxId"] + " na UF " + v["Cuf"] + ", subcomando " + v["SubComando"]).ToJson());
                 default:
                     return new KeyValuePair<string, string>("Gallador/Default/UnknownRequest", "");
             }
         }
 
         // One pipe-separated line: the command's code ending in 000 and what was done, or ending
-        // in 001 and the value that is empty or bad.
-        private static string Execute(string json, string code, Func<Dictionary<string, string>, string> done)
+        // in 001 and the first of the named values that is missing, empty or bad.
+        private static string Execute(string json, string code, string[] names, Func<Dictionary<string, string>, string> done)
         {
             var values = json.FromJson<string>().FromJson<Dictionary<string, string>>();
-            var empty = values.FirstOrDefault(v => string.IsNullOrEmpty(v.Value)).Key;
+            var empty = names.FirstOrDefault(name => !values.ContainsKey(name) || values[name] == "");
             if (empty != null)
                 return code + "001|" + empty + " vazio";
             try
