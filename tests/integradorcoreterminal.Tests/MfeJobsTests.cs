@@ -125,6 +125,7 @@ namespace integradorcoreterminal.Tests
 
             Assert.True(result.Success);
             Assert.EndsWith("|último código de ativação 87654321", result.Message);
+            Assert.EndsWith("|último código de ativação 8765&<4321", Query("ExtrairConsultarStatusOperacionalMfe", "8765&<4321").Message);
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using ServiceStack;
 using System;
 using System.IO;
 using System.Net;
+using System.Security;
 using System.Text;
 using System.Xml;
 using App.Tuples;
@@ -159,7 +160,7 @@ namespace integradorcoreterminal.Application
             var configSatFile = $@"<config_sat>
 <trace>{trace}</trace>
 <cmd>{comando}</cmd>
-<ativacao>{ativacao}</ativacao>
+<ativacao>{SecurityElement.Escape(ativacao)}</ativacao>
 <tipo_interface>23</tipo_interface>
 </config_sat>";
 
