@@ -46,7 +46,7 @@ namespace integradorcoreterminal
                       var instance = Activator.CreateInstance(assembly);
                 
                       var members = (IDictionary<string, object>)input;
-                      var arguments = method.GetParameters().Select(p => members.ContainsKey(p.Name) ? Convert.ChangeType(members[p.Name], p.ParameterType) : p.HasDefaultValue ? p.DefaultValue : null).ToArray();
+                      var arguments = method.GetParameters().Select(p => members.ContainsKey(p.Name) ? p.ParameterType.IsInstanceOfType(members[p.Name]) ? members[p.Name] : Convert.ChangeType(members[p.Name], p.ParameterType) : p.HasDefaultValue ? p.DefaultValue : null).ToArray();
                       var result = Task.Run(() => { return  method.Invoke(instance, arguments); });
 
                       var data = await result;     

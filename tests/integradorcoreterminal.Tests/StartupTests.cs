@@ -1,4 +1,5 @@
 using System;
+using System.Dynamic;
 using System.IO;
 using ServiceStack;
 using Winthor.InterfaceSat;
@@ -15,6 +16,7 @@ namespace integradorcoreterminal.Tests
 
             Assert.Matches(@"<numeroSessao>int</numeroSessao>\s*<codigoRetorno>string</codigoRetorno>\s*"
                 + "<status>object<nserieSat>string</nserieSat><estadoOperacao>int</estadoOperacao></status>", xml);
+            Assert.Equal(xml, Jobs.Run("GetReturnSampleXmlByMethodId", ("id", 2), ("a", new ExpandoObject())));
         }
 
         [Fact]
