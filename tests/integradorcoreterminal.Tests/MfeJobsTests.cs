@@ -1,8 +1,11 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
 using GizminNetworks.Connections;
 using ServiceStack;
 using Winthor.InterfaceSat;
@@ -142,6 +145,25 @@ namespace integradorcoreterminal.Tests
         {
             Assert.Equal(false, Jobs.Run("CheckServiceMfe"));
             Assert.Equal("WTE99999", Jobs.Run("LinkMfe", ("activationCode", "12345678"), ("taxId", "11222333000181"), ("linkKey", "chave")));
+        }
+
+        [Fact]
+        public void FolderQueryTakesAReplyThatWasStillBeingWrittenOnceItIsWhole()
+        {
+            var input = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            Directory.CreateDirectory(input + "/out");
+            var job = Task.Run(() => (string)Jobs.Run("TestConsultaMfe", ("input", input), ("output", input + "/out")));
+            string request;
+            while ((request = Directory.GetFiles(input, "config_sat_*.xml").FirstOrDefault()) == null)
+                Thread.Sleep(50);
+            Thread.Sleep(200);
+            var reply = input + "/out/retorno.xml";
+            File.WriteAllText(reply, "<?xml version=\"1.0\"?>\n<retorno>\n" + XElement.Load(request).Element("trace") + "\n<tags>MFE em ");
+            Thread.Sleep(4500);
+            File.AppendAllText(reply, "operação</tags>\n</retorno>");
+
+            Assert.Equal("MFE em operação", job.Result.FromJson<ExecuteResult>().Message);
+            Directory.Delete(input, true);
         }
     }
 }

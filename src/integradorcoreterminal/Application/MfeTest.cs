@@ -214,6 +214,12 @@ namespace integradorcoreterminal.Application
                         }
 
                     }
+                    catch (XmlException)
+                    {
+                        // A reply still being written fails to load and may leave its declaration
+                        // behind: the document is emptied so the file is read again next round.
+                        xmlDoc.RemoveAll();
+                    }
                     catch (Exception)
                     {
                     }
