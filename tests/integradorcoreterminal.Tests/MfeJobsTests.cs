@@ -151,13 +151,13 @@ namespace integradorcoreterminal.Tests
         public void FolderQueryTakesAReplyThatWasStillBeingWrittenOnceItIsWhole()
         {
             var input = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
-            Directory.CreateDirectory(input + "/out");
-            var job = Task.Run(() => (string)Jobs.Run("TestConsultaMfe", ("input", input), ("output", input + "/out")));
+            var output = Directory.CreateDirectory(Path.Combine(input, "out")).FullName;
+            var job = Task.Run(() => (string)Jobs.Run("TestConsultaMfe", ("input", input), ("output", output)));
             string request;
             while ((request = Directory.GetFiles(input, "config_sat_*.xml").FirstOrDefault()) == null)
                 Thread.Sleep(50);
             Thread.Sleep(200);
-            var reply = input + "/out/retorno.xml";
+            var reply = Path.Combine(output, "retorno.xml");
             File.WriteAllText(reply, "<?xml version=\"1.0\"?>\n<retorno>\n" + XElement.Load(request).Element("trace") + "\n<tags>MFE em ");
             Thread.Sleep(4500);
             File.AppendAllText(reply, "operação</tags>\n</retorno>");
