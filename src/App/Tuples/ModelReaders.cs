@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using integradorcoreterminal.Models;
 
@@ -49,8 +48,4 @@ namespace App.Tuples
     internal static class MethodReturnNameProvider { internal static string bzs(Constructor value) => value.Name; }
 
     internal static class MethodReturnTypeProvider { internal static string bzm(Constructor value) => value.Type; }
-
-    internal static class XmlContentArrayFactory { internal static object[] brv(int length) => new object[length]; }
-
-    internal static class dk { internal static string avz(IFormatProvider provider, string format, object[] values) => string.Format(provider, format, values); }
 }

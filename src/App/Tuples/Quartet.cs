@@ -95,13 +95,13 @@ namespace App.Tuples {
             String format;
             format = "componente = {0}, verison = {1}, date = {2}, checkVersion = {3}";
             Object[] values;
-            values = XmlContentArrayFactory.brv(EmbeddedConfig.xq(24));
+            values = new Object[EmbeddedConfig.xq(24)];
             // A null field is stored as null rather than having ToString called on it.
             values[EmbeddedConfig.xq(28)] = ((this._componente != null) ? this._componente.ToString() : null);
             values[EmbeddedConfig.xq(32)] = ((this._verison != null) ? this._verison.ToString() : null);
             values[EmbeddedConfig.xq(36)] = ((this._date != null) ? this._date.ToString() : null);
             values[EmbeddedConfig.xq(40)] = ((this._checkVersion != null) ? this._checkVersion.ToString() : null);
-            return dk.avz(provider, format, values);
+            return String.Format(provider, format, values);
         }
     }
 }

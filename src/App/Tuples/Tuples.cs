@@ -65,10 +65,10 @@ namespace App.Tuples {
             // text must expect those names.
             format = "ni = {0}, ip = {1}";
             Object[] values;
-            values = XmlContentArrayFactory.brv(EmbeddedConfig.xq(60));
+            values = new Object[EmbeddedConfig.xq(60)];
             values[EmbeddedConfig.xq(64)] = ((this._first != null) ? this._first.ToString() : null);
             values[EmbeddedConfig.xq(68)] = ((this._second != null) ? this._second.ToString() : null);
-            return dk.avz(provider, format, values);
+            return String.Format(provider, format, values);
         }
     }
 }
@@ -123,9 +123,9 @@ namespace App.Tuples {
             String format;
             format = "name = {0}";
             Object[] values;
-            values = XmlContentArrayFactory.brv(EmbeddedConfig.xq(84));
+            values = new Object[EmbeddedConfig.xq(84)];
             values[EmbeddedConfig.xq(88)] = ((this._name != null) ? this._name.ToString() : null);
-            return dk.avz(provider, format, values);
+            return String.Format(provider, format, values);
         }
     }
 }
@@ -206,12 +206,12 @@ namespace App.Tuples {
             // ToString writes all three values in full, linkKey and activationCode included.
             format = "taxId = {0}, linkKey = {1}, activationCode = {2}";
             Object[] values;
-            values = XmlContentArrayFactory.brv(EmbeddedConfig.xq(112));
+            values = new Object[EmbeddedConfig.xq(112)];
             // Each slot index must line up with its placeholder in the format, {0} through {2}.
             values[EmbeddedConfig.xq(116)] = ((this._taxId != null) ? this._taxId.ToString() : null);
             values[EmbeddedConfig.xq(120)] = ((this._linkKey != null) ? this._linkKey.ToString() : null);
             values[EmbeddedConfig.xq(124)] = ((this._activationCode != null) ? this._activationCode.ToString() : null);
-            return dk.avz(provider, format, values);
+            return String.Format(provider, format, values);
         }
     }
 }
@@ -280,10 +280,10 @@ namespace App.Tuples {
             String format;
             format = "activationCode = {0}, dadosConfiguracao = {1}";
             Object[] values;
-            values = XmlContentArrayFactory.brv(EmbeddedConfig.xq(144));
+            values = new Object[EmbeddedConfig.xq(144)];
             values[EmbeddedConfig.xq(148)] = ((this._activationCode != null) ? this._activationCode.ToString() : null);
             values[EmbeddedConfig.xq(152)] = ((this._dadosConfiguracao != null) ? this._dadosConfiguracao.ToString() : null);
-            return dk.avz(provider, format, values);
+            return String.Format(provider, format, values);
         }
     }
 }
@@ -376,12 +376,12 @@ namespace App.Tuples {
             // cuf.
             format = "cuf = {0}, taxId = {1}, subComando = {2}, activationCode = {3}";
             Object[] values;
-            values = XmlContentArrayFactory.brv(EmbeddedConfig.xq(180));
+            values = new Object[EmbeddedConfig.xq(180)];
             values[EmbeddedConfig.xq(184)] = ((this._company != null) ? this._company.ToString() : null);
             values[EmbeddedConfig.xq(188)] = ((this._taxId != null) ? this._taxId.ToString() : null);
             values[EmbeddedConfig.xq(192)] = ((this._subComando != null) ? this._subComando.ToString() : null);
             values[EmbeddedConfig.xq(196)] = ((this._activationCode != null) ? this._activationCode.ToString() : null);
-            return dk.avz(provider, format, values);
+            return String.Format(provider, format, values);
         }
     }
 }
@@ -449,12 +449,12 @@ namespace App.Tuples {
             String format;
             format = "Parent = {0}, Children = {1}";
             Object[] values;
-            values = XmlContentArrayFactory.brv(EmbeddedConfig.xq(216));
+            values = new Object[EmbeddedConfig.xq(216)];
             values[EmbeddedConfig.xq(220)] = ((this._parent != null) ? this._parent.ToString() : null);
             // Children prints through its own ToString, which for List<T> is the type name, not
             // the items.
             values[EmbeddedConfig.xq(224)] = ((this._children != null) ? this._children.ToString() : null);
-            return dk.avz(provider, format, values);
+            return String.Format(provider, format, values);
         }
     }
 }
@@ -547,12 +547,12 @@ namespace App.Tuples {
             // Labels are lowercase although Tcp and Udp are capitalised properties.
             format = "tcp = {0}, udp = {1}, health = {2}, connections = {3}";
             Object[] values;
-            values = XmlContentArrayFactory.brv(EmbeddedConfig.xq(252));
+            values = new Object[EmbeddedConfig.xq(252)];
             values[EmbeddedConfig.xq(256)] = ((this._tcp != null) ? this._tcp.ToString() : null);
             values[EmbeddedConfig.xq(260)] = ((this._udp != null) ? this._udp.ToString() : null);
             values[EmbeddedConfig.xq(264)] = ((this._health != null) ? this._health.ToString() : null);
             values[EmbeddedConfig.xq(268)] = ((this._connections != null) ? this._connections.ToString() : null);
-            return dk.avz(provider, format, values);
+            return String.Format(provider, format, values);
         }
     }
 }
@@ -620,12 +620,12 @@ namespace App.Tuples {
             String format;
             format = "health = {0}, exception = {1}";
             Object[] values;
-            values = XmlContentArrayFactory.brv(EmbeddedConfig.xq(288));
+            values = new Object[EmbeddedConfig.xq(288)];
             values[EmbeddedConfig.xq(292)] = ((this._health != null) ? this._health.ToString() : null);
             // An exception's ToString includes its type, message and stack trace, so this text can
             // be long.
             values[EmbeddedConfig.xq(296)] = ((this._exception != null) ? this._exception.ToString() : null);
-            return dk.avz(provider, format, values);
+            return String.Format(provider, format, values);
         }
     }
 }
@@ -678,10 +678,10 @@ namespace App.Tuples {
             String format;
             format = "Exception = {0}";
             Object[] values;
-            values = XmlContentArrayFactory.brv(EmbeddedConfig.xq(312));
+            values = new Object[EmbeddedConfig.xq(312)];
             // A null exception leaves its slot null rather than calling ToString on it.
             values[EmbeddedConfig.xq(316)] = ((this._exception != null) ? this._exception.ToString() : null);
-            return dk.avz(provider, format, values);
+            return String.Format(provider, format, values);
         }
     }
 }
