@@ -12,9 +12,7 @@ namespace integradorcoreterminal.Application
 	    }
 	    public string GetReturnSampleXmlByMethodId(int id, string path, object a = null) {
 		    try {
-			    var separator = "";
-			    var parts = new string[] { DefaultValueSource.bci() };
-			    return getSampleXmlContent(string.Join(separator, parts).FromJson<List<Component>>().Where(v0 => v0.ListMethod.Any(v1 => v1.Id.Equals(id))).FirstOrDefault(), id);
+			    return getSampleXmlContent(ComponentCatalog.Read().FromJson<List<Component>>().Where(v0 => v0.ListMethod.Any(v1 => v1.Id.Equals(id))).FirstOrDefault(), id);
 		    } catch (System.Exception e) {
 			    // The inner exception's message is added only when there is one.
 			    return e.InnerException == null

@@ -5,11 +5,11 @@ namespace App.Tuples
     /// <summary>
     /// The components catalog, as JSON text, from the Components.json resource inside the dll.
     /// </summary>
-    internal static class DefaultValueSource
+    internal static class ComponentCatalog
     {
-        internal static string bci()
+        internal static string Read()
         {
-            using (var reader = new StreamReader(typeof(DefaultValueSource).Assembly.GetManifestResourceStream("Components.json")))
+            using (var reader = new StreamReader(typeof(ComponentCatalog).Assembly.GetManifestResourceStream("Components.json")))
             {
                 return reader.ReadToEnd();
             }
