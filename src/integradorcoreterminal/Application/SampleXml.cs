@@ -12,7 +12,7 @@ namespace integradorcoreterminal.Application
 	    }
 	    public string GetReturnSampleXmlByMethodId(int id, string path, object a = null) {
 		    try {
-			    return getSampleXmlContent(ComponentCatalog.Read().FromJson<List<Component>>().Where(v0 => v0.ListMethod.Any(v1 => v1.Id.Equals(id))).FirstOrDefault(), id);
+			    return getSampleXmlContent(ComponentCatalog.Read().FromJson<List<Component>>().Where(c => c.ListMethod.Any(m => m.Id.Equals(id))).FirstOrDefault(), id);
 		    } catch (System.Exception e) {
 			    // The inner exception's message is added only when there is one.
 			    return e.InnerException == null
@@ -21,7 +21,7 @@ namespace integradorcoreterminal.Application
 		    }
 	    }
 	    private static string getSampleXmlContent(Component component, int methodId, bool? hasAbstractFabrica = false) {
-		    var method = component.ListMethod.FirstOrDefault(v0 => v0.Id == methodId);
+		    var method = component.ListMethod.FirstOrDefault(m => m.Id == methodId);
 		    if (method == default(Method)) {
 			    // An unknown method id yields null, not the error text.
 			    return null;
@@ -30,55 +30,55 @@ namespace integradorcoreterminal.Application
 		    // Top-level parameters (no parent id) are taken in index order, each grouped with the
 		    // parameters whose parent id equals its id. A parameter with no children gets an empty
 		    // group, and so an empty element.
-		    var second = from parameter in parameters.Where(v0 => !v0.ParentId.HasValue).OrderBy(v0 => v0.Position)
+		    var parameterGroups = from parameter in parameters.Where(p => !p.ParentId.HasValue).OrderBy(p => p.Position)
 					    join item in parameters on (int?)parameter.Id equals item.ParentId into @group
 					    select new {
 						    First = parameter,
 						    Second = @group
 					    };
-		    // Uses the resolved generic argument type name when there is one, and the method
-		    // signature when it is missing or resolves to "".
-		    var id = method.GenericType == null || method.GenericType == ""
+		    // Uses the method's generic type when there is one, and the method name when it is
+		    // missing or "".
+		    var methodName = method.GenericType == null || method.GenericType == ""
 			    ? method.Name
 			    : method.GenericType;
 		    var xDeclaration = new XDeclaration(EmbeddedData.xw(8773), EmbeddedData.xw(8780), EmbeddedData.xw(4023));
-		    var params_ = new object[] {
+		    var content = new object[] {
 			    new XElement(EmbeddedData.xw(8791),
 				    new XElement(EmbeddedData.xw(8812), new XElement(EmbeddedData.xw(8839), string.Empty)),
 				    new XElement(EmbeddedData.xw(8850),
 					    new XAttribute(EmbeddedData.xw(8871), component.Name),
 					    new XElement(EmbeddedData.xw(8880),
-						    new XAttribute(EmbeddedData.xw(8871), id),
-						    method.ListConstructor.Any(v0 => v0.ParentId.HasValue)
+						    new XAttribute(EmbeddedData.xw(8871), methodName),
+						    method.ListConstructor.Any(c => c.ParentId.HasValue)
 							    ? new XElement(EmbeddedData.xw(8893), new XElement(EmbeddedData.xw(8914), method.ListConstructor
-								    .Where(v0 => v0.ParentId.HasValue)
-								    .OrderBy(v0 => v0.Position)
-								    .Select(v0 => new XElement(EmbeddedData.xw(9032),
-									    new XElement(EmbeddedData.xw(8871), v0.Name),
-									    new XText(v0.Type),
+								    .Where(c => c.ParentId.HasValue)
+								    .OrderBy(c => c.Position)
+								    .Select(c => new XElement(EmbeddedData.xw(9032),
+									    new XElement(EmbeddedData.xw(8871), c.Name),
+									    new XText(c.Type),
 									    new XElement(EmbeddedData.xw(8839), string.Empty)))))
 							    : null,
-						    new XElement(EmbeddedData.xw(8914), second.Select(v0 => new XElement(EmbeddedData.xw(9032),
-							    new XElement(EmbeddedData.xw(8871), v0.First.Name),
-							    new XText(v0.First.Type),
-							    v0.Second != null && v0.Second.Any()
-								    ? new XElement(EmbeddedData.xw(8839), new XElement(EmbeddedData.xw(8914), v0.Second.Select(v1 => createParameterElement(v1))))
+						    new XElement(EmbeddedData.xw(8914), parameterGroups.Select(g => new XElement(EmbeddedData.xw(9032),
+							    new XElement(EmbeddedData.xw(8871), g.First.Name),
+							    new XText(g.First.Type),
+							    g.Second != null && g.Second.Any()
+								    ? new XElement(EmbeddedData.xw(8839), new XElement(EmbeddedData.xw(8914), g.Second.Select(p => createParameterElement(p))))
 								    : new XElement(EmbeddedData.xw(8839), string.Empty))))))) };
-		    var d = new XDocument(xDeclaration, params_);
+		    var document = new XDocument(xDeclaration, content);
 		    // Runs after the tree is built, because addSampleXml finds the parent items by
 		    // searching the finished document.
-		    addSampleXml(d, parameters.Where(v0 => v0.ParentId.HasValue).OrderBy(v0 => v0.Position).ToList());
+		    addSampleXml(document, parameters.Where(p => p.ParentId.HasValue).OrderBy(p => p.Position).ToList());
 		    // XDocument.ToString() leaves out the declaration, so it is written by hand in front
 		    // of the document text.
-		    return d.Declaration.ToString() + EmbeddedData.xw(8935) + d.ToString();
+		    return document.Declaration.ToString() + EmbeddedData.xw(8935) + document.ToString();
 	    }
         private static string getSampleXmlContent(Component component, int methodId) {
-		    var method = component.ListMethod.FirstOrDefault(v0 => v0.Id == methodId);
+		    var method = component.ListMethod.FirstOrDefault(m => m.Id == methodId);
 		    if (method == default(Method)) {
 			    return null;
 		    }
 		    var returns = method.ListReturn;
-		    var returnValues = from rt in returns.Where(v0 => !v0.ParentId.HasValue).OrderBy(v0 => v0.Position)
+		    var returnValues = from rt in returns.Where(r => !r.ParentId.HasValue).OrderBy(r => r.Position)
 						    join child in returns on (int?)rt.Id equals child.ParentId into @group
 						    select new {
 							    First = rt,
@@ -91,14 +91,14 @@ namespace integradorcoreterminal.Application
 				    new XElement(EmbeddedData.xw(8940),
 					    new XElement(EmbeddedData.xw(8977), EmbeddedData.xw(8990)),
 					    new XElement(EmbeddedData.xw(8839), EmbeddedData.xw(8995))),
-				    returnValues.Select(v0 => new XElement(v0.First.Name,
-					    new XText(v0.First.Type),
-					    v0.Second != null && v0.Second.Any()
-						    ? v0.Second.Select(v1 => new XElement(v1.Name, new XText(v1.Type)))
+				    returnValues.Select(g => new XElement(g.First.Name,
+					    new XText(g.First.Type),
+					    g.Second != null && g.Second.Any()
+						    ? g.Second.Select(r => new XElement(r.Name, new XText(r.Type)))
 						    : null))) };
-		    var d = new XDocument(xDeclaration, values);
-		    addSampleXml(d, method.ListParameter.Where(v0 => v0.ParentId.HasValue).OrderBy(v0 => v0.Position).ToList());
-		    return d.Declaration.ToString() + EmbeddedData.xw(8935) + d.ToString();
+		    var document = new XDocument(xDeclaration, values);
+		    addSampleXml(document, method.ListParameter.Where(p => p.ParentId.HasValue).OrderBy(p => p.Position).ToList());
+		    return document.Declaration.ToString() + EmbeddedData.xw(8935) + document.ToString();
 	    }
 	    private static XElement createParameterElement(Parameter parameter) {
 		    return new XElement(EmbeddedData.xw(9032),
@@ -108,17 +108,17 @@ namespace integradorcoreterminal.Application
 	    }
 	    private static void addSampleXml(XContainer container, IEnumerable<Parameter> parameters) {
 	        foreach (var parameter in parameters) {
-				var name = new XElement(EmbeddedData.xw(9032),
+				var element = new XElement(EmbeddedData.xw(9032),
 					new XElement(EmbeddedData.xw(8871), parameter.Name),
 					new XElement(EmbeddedData.xw(8839), string.Empty));
 				if (!parameter.ParentId.HasValue) {
 					// Only items whose Name attribute equals the parameter's GenericType receive
 					// the child. If none match, the parameter is left out without an error.
-					if (container.Descendants(EmbeddedData.xw(8914)).Elements().Any(v0 => v0.Attribute("Name").Value == parameter.GenericType)) {
+					if (container.Descendants(EmbeddedData.xw(8914)).Elements().Any(e => e.Attribute("Name").Value == parameter.GenericType)) {
 						container.Descendants(EmbeddedData.xw(8914)).Elements()
-							.FirstOrDefault(v0 => v0.Attribute("Name").Value == parameter.GenericType)
+							.FirstOrDefault(e => e.Attribute("Name").Value == parameter.GenericType)
 							.Element(EmbeddedData.xw(8839))
-							.Add(name);
+							.Add(element);
 					}
 				}
 			}
