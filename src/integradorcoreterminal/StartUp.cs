@@ -18,40 +18,36 @@ namespace integradorcoreterminal
                 {
                       string func = input.core_terminal;
 
-                      Type assembly = null;
+                      Type declaringType = null;
 
-                      foreach (var type in Assembly.GetExecutingAssembly().GetTypes().ToList())
+                      foreach (var type in Assembly.GetExecutingAssembly().GetTypes())
                       {
-                          foreach (var iface in type.GetMethods().ToList())
+                          foreach (var candidate in type.GetMethods())
                           {
-                              if (iface.Name == func)
+                              if (candidate.Name == func)
                               {
-                                  assembly = type;
+                                  declaringType = type;
                                   break;
                               }
                           }
 
-                          if(assembly == type)
+                          if(declaringType == type)
                           {
                               break;
                           }
                       }
 
-                      if (assembly == null)
+                      if (declaringType == null)
                       {
                           throw new Exception("Nenhum assembly encontrado para o método: "+ func);
                       }
 
-                      var method = assembly.GetMethod(func);
-                      var instance = Activator.CreateInstance(assembly);
+                      var method = declaringType.GetMethod(func);
+                      var instance = Activator.CreateInstance(declaringType);
                 
                       var members = (IDictionary<string, object>)input;
                       var arguments = method.GetParameters().Select(p => members.ContainsKey(p.Name) ? p.ParameterType.IsInstanceOfType(members[p.Name]) ? members[p.Name] : Convert.ChangeType(members[p.Name], p.ParameterType) : p.HasDefaultValue ? p.DefaultValue : null).ToArray();
-                      var result = Task.Run(() => { return  method.Invoke(instance, arguments); });
-
-                      var data = await result;     
-
-                      return data;
+                      return await Task.Run(() => { return  method.Invoke(instance, arguments); });
                 }
                 catch (Exception e)
                 {
