@@ -111,8 +111,8 @@ namespace integradorcoreterminal.Application
         {
             try
             {
-                var commandLine = BuildCommandLine(input, "Gallador/Default/TestConsultaMfe 0");
-                var node = XmlReader(output, commandLine).SelectSingleNode("//retorno/tags");
+                var trace = WriteRequest(input, "Gallador/Default/TestConsultaMfe 0");
+                var node = WaitForReply(output, trace).SelectSingleNode("//retorno/tags");
                 // When the reply has no retorno/tags node, a fixed text is returned instead of the
                 // JSON result.
                 return node == null ? StringHolder.text : node.InnerText.ToExecuteResult().ToJson();
@@ -127,8 +127,8 @@ namespace integradorcoreterminal.Application
         {
             try
             {
-                var commandLine = BuildCommandLine(input, "Gallador/Default/LogMfe", codigoDeAtivacao);
-                var node = XmlReader(output, commandLine).SelectSingleNode("//retorno/tags");
+                var trace = WriteRequest(input, "Gallador/Default/LogMfe", codigoDeAtivacao);
+                var node = WaitForReply(output, trace).SelectSingleNode("//retorno/tags");
                 return node == null ? StringHolder.text : node.InnerText.ToExecuteResult().ToJson();
             }
             catch (Exception ex)
@@ -141,8 +141,8 @@ namespace integradorcoreterminal.Application
         {
             try
             {
-                var commandLine = BuildCommandLine(input, "Gallador/Default/ConsultarStatusOperacionalMfe", codigoDeAtivacao);
-                var node = XmlReader(output, commandLine).SelectSingleNode("//retorno/tags");
+                var trace = WriteRequest(input, "Gallador/Default/ConsultarStatusOperacionalMfe", codigoDeAtivacao);
+                var node = WaitForReply(output, trace).SelectSingleNode("//retorno/tags");
                 return node == null ? StringHolder.text : node.InnerText.ToExecuteResult().ToJson();
             }
             catch (Exception ex)
@@ -151,7 +151,7 @@ namespace integradorcoreterminal.Application
             }
         }
 
-        private static string BuildCommandLine(string input, string comando, string ativacao = "")
+        private static string WriteRequest(string input, string comando, string ativacao = "")
         {
             // The trace must be unique per request because the reply is found by searching for it.
             // With 1234 ticks and a draw of 567 it is "Terminal.PDV-1234-567". The draw is 0 to
@@ -171,7 +171,7 @@ namespace integradorcoreterminal.Application
         }
 
 
-        private static XmlDocument XmlReader(string output, string trace)
+        private static XmlDocument WaitForReply(string output, string trace)
         {
             int i = 0;
             var xmlDoc = new XmlDocument();
